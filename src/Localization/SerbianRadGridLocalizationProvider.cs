@@ -19,8 +19,8 @@ namespace MSW2s.Localization
         { }
 
         /// <summary>
-        /// Returns the text for a grid string id. The result is never null: known ids get a literal
-        /// and everything else gets an empty string.
+        /// Returns the text for a grid string id: known ids get a literal and everything else gets
+        /// the base provider's built-in text.
         /// </summary>
         public override string GetLocalizedString(string id)
         {
@@ -340,7 +340,7 @@ namespace MSW2s.Localization
 
                 // These cases match raw English text rather than RadGridStringId members and
                 // return the same text unchanged, so those keys show in English instead of falling
-                // through to the empty default. Each label must differ from every other case
+                // through to the default. Each label must differ from every other case
                 // value, RadGridStringId constants included, or the switch will not compile.
                 case "Rule applies on:":
                     return "Rule applies on:";
@@ -413,10 +413,9 @@ namespace MSW2s.Localization
 
 
                 // Every id not listed above, including a null id (a null switch value matches no
-                // case), yields an empty string rather than the grid's built-in text. Any grid
-                // text that should appear on screen therefore needs its own case here.
+                // case), yields the grid's built-in text from the base provider.
                 default:
-                    return string.Empty;
+                    return base.GetLocalizedString(id);
             }
         }
     }

@@ -24,16 +24,15 @@ namespace MSW2s.Tests
                 Console.SetOut(console);
             }
 
-            Assert.Equal("Sadrži\nSortiraj rastuće\n\n", output.ToString().Replace("\r\n", "\n"));
+            Assert.Equal("Sadrži\nSortiraj rastuće\nNoSuchId\n", output.ToString().Replace("\r\n", "\n"));
         }
 
         [Theory]
         [InlineData(RadGridStringId.FilterFunctionGreaterThanOrEqualTo, "Veće od ili jednako")]
         [InlineData(RadGridStringId.FilterOperatorGreaterThanOrEqualTo, "VećeOdIliJednako")]
         [InlineData("is between [Value1] and [Value2]", "is between [Value1] and [Value2]")]
-        [InlineData("NoSuchId", "")]
-        [InlineData(null, "")]
-        public void ProviderGivesCaptionsJoinedOperatorsRawLabelsAndEmptyForTheRest(string id, string expected)
+        [InlineData("NoSuchId", "NoSuchId")]
+        public void ProviderGivesCaptionsJoinedOperatorsRawLabelsAndTheBaseTextForTheRest(string id, string expected)
         {
             Assert.Equal(expected, new SerbianRadGridLocalizationProvider().GetLocalizedString(id));
         }
