@@ -1,4 +1,3 @@
-using System.Linq;
 using Telerik.WinControls.UI.Localization;
 
 namespace MSW2s.Localization
